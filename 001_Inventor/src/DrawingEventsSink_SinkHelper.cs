@@ -23,6 +23,15 @@ namespace Inventor
 		}
 
 		/// <summary>
+		/// The sink interface passes HandlingCode as out, so it starts from its default here.
+		/// </summary>
+		void DrawingEventsSink.OnRetrieveDimensions(ObjectsEnumerator ObjectsEnumerator, GeneralDimensionsEnumerator GridDimensionsToRetrieve, EventTimingEnum BeforeOrAfter, NameValueMap Context, out HandlingCodeEnum HandlingCode)
+		{
+			HandlingCode = default(HandlingCodeEnum);
+			OnRetrieveDimensions(ObjectsEnumerator, GridDimensionsToRetrieve, BeforeOrAfter, Context, ref HandlingCode);
+		}
+
+		/// <summary>
 		/// Internal, so only code in this assembly creates helpers. The cookie stays 0 until Advise
 		/// returns one.
 		/// </summary>

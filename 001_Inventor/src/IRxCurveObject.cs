@@ -20,7 +20,7 @@ namespace Inventor
         /// no wrapper for it and does no reference counting on it.
         /// </summary>
         [DispId(0x60010004), IndexerName("Curve")]
-        IntPtr this[[In] ref Guid GeomIID] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        IntPtr this[[In] Guid GeomIID] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// Same native shape as a uint property getter: one out value behind the returned status.
         /// </summary>

@@ -213,6 +213,5 @@ namespace Inventor
     /// longer match the event.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(0x10)))]
     public delegate void DrawingEventsSink_OnRetrieveDimensionsEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ObjectsEnumerator SketchDimensions, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GeneralDimensionsEnumerator DrawingDimensions, [System.Runtime.InteropServices.InAttribute()] EventTimingEnum BeforeOrAfter, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] NameValueMap Context, out HandlingCodeEnum HandlingCode);
 }

@@ -6,7 +6,6 @@ namespace Inventor
 	/// The parameter list must match OnSelect on the sink. ComVisible(false) keeps the delegate out
 	/// of anything exported to COM.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ComboBoxDefinitionSink_OnSelectEventHandler([In, MarshalAs(UnmanagedType.Interface)] NameValueMap Context);	
 }

@@ -200,7 +200,6 @@ namespace Inventor
     /// These delegates mirror the sink methods one for one and are hidden from COM. Each signature
     /// must stay identical to its sink member.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ClientBrowserNodeDefinitionSink_OnActivateEventHandler([In, MarshalAs(UnmanagedType.Interface)] NameValueMap Context);
 
@@ -208,13 +207,11 @@ namespace Inventor
     /// C# requires the handler to assign Objects before it returns.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ClientBrowserNodeDefinitionSink_OnGetDisplayObjectsEventHandler([MarshalAs(UnmanagedType.Interface)] out ObjectCollection Objects, [In, MarshalAs(UnmanagedType.Interface)] NameValueMap Context);
 
     /// <summary>
     /// C# requires the handler to assign HandlingCode before it returns.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ClientBrowserNodeDefinitionSink_OnLabelEditEventHandler([In, MarshalAs(UnmanagedType.BStr)] string NewLabel, [In] EventTimingEnum BeforeOrAfter, [In, MarshalAs(UnmanagedType.Interface)] NameValueMap Context, out HandlingCodeEnum HandlingCode);
     

@@ -8,13 +8,11 @@ namespace Inventor
 	/// Summary description for IRxDocumentEvents_OnActivateEventHandler.
 	/// </summary>
 	[ComVisibleAttribute(false)]
-	[TypeLibTypeAttribute((short)16)]
 	public delegate void IRxDocumentEvents_OnActivateEventHandler();
 
 	/// <summary>
 	/// Summary description for IRxDocumentEvents_OnActivateViewEventHandler.
 	/// </summary>
-	[TypeLibTypeAttribute((short)16)]
 	[ComVisibleAttribute(false)]
 	public delegate void IRxDocumentEvents_OnActivateViewEventHandler([In, MarshalAs(UnmanagedType.Interface)] View ViewObject);
 
@@ -22,41 +20,35 @@ namespace Inventor
 	/// Summary description for IRxDocumentEvents_OnCloseEventHandler.
 	/// </summary>
 	[ComVisibleAttribute(false)]
-	[TypeLibTypeAttribute((short)16)]
 	public delegate void IRxDocumentEvents_OnCloseEventHandler([In] EventTimingEnum BeforeOrAfter);
 
 	/// <summary>
 	/// Summary description for IRxDocumentEvents_OnCloseViewEventHandler.
 	/// </summary>
 	[ComVisibleAttribute(false)]
-	[TypeLibTypeAttribute((short)16)]
 	public delegate void IRxDocumentEvents_OnCloseViewEventHandler([In, MarshalAs(UnmanagedType.Interface)] View ViewObject);
 
 	/// <summary>
 	/// Summary description for IRxDocumentEvents_OnDeactivateEventHandler.
 	/// </summary>
-	[TypeLibTypeAttribute((short)16)]
 	[ComVisibleAttribute(false)]
 	public delegate void IRxDocumentEvents_OnDeactivateEventHandler();
 
 	/// <summary>
 	/// Summary description for IRxDocumentEvents_OnDeactivateViewEventHandler.
 	/// </summary>
-	[TypeLibTypeAttribute((short)16)]
 	[ComVisibleAttribute(false)]
 	public delegate void IRxDocumentEvents_OnDeactivateViewEventHandler([In, MarshalAs(UnmanagedType.Interface)] View ViewObject);
 
 	/// <summary>
 	/// Summary description for IRxDocumentEvents_OnNewViewEventHandler.
 	/// </summary>
-	[TypeLibTypeAttribute((short)16)]
 	[ComVisibleAttribute(false)]
 	public delegate void IRxDocumentEvents_OnNewViewEventHandler([In, MarshalAs(UnmanagedType.Interface)] View ViewObject);
 
 	/// <summary>
 	/// Summary description for IRxDocumentEvents_OnSaveEventHandler.
 	/// </summary>
-	[TypeLibTypeAttribute((short)16)]
 	[ComVisibleAttribute(false)]
 	public delegate void IRxDocumentEvents_OnSaveEventHandler([In] EventTimingEnum BeforeOrAfter);
 	#region IRxEdgeLoop Interface

@@ -1,0 +1,174 @@
+namespace Inventor
+{
+    // Enums that the declarations name and no file declared. Each holds only the members that
+    // some file uses; the others are left out.
+
+    public enum ActionTypeEnum
+    {
+    }
+
+    public enum BackgroundTypeEnum
+    {
+    }
+
+    public enum BalloonDirectionEnum
+    {
+    }
+
+    public enum BalloonTypeEnum
+    {
+    }
+
+    public enum ButtonDisplayEnum
+    {
+        kDisplayTextInLearningMode,
+    }
+
+    public enum CommandBarTypeEnum
+    {
+        kRegularCommandBar,
+    }
+
+    public enum CommandTypesEnum
+    {
+    }
+
+    public enum ControlDefinitionTypeEnum
+    {
+    }
+
+    public enum CurveTypeEnum
+    {
+    }
+
+    public enum DerivedComponentOptionEnum
+    {
+    }
+
+    public enum DisplayModeEnum
+    {
+    }
+
+    public enum DocumentTypeEnum
+    {
+    }
+
+    public enum DraftingStandardEnum
+    {
+    }
+
+    public enum GeometryMoveableStatusEnum
+    {
+    }
+
+    public enum HandlingCodeEnum
+    {
+    }
+
+    public enum HealthStatusEnum
+    {
+    }
+
+    public enum HorizontalTextAlignmentEnum
+    {
+    }
+
+    public enum LineTypeEnum
+    {
+    }
+
+    public enum LocationTypeEnum
+    {
+    }
+
+    public enum MemberTypeEnum
+    {
+    }
+
+    public enum ObjectTypeEnum
+    {
+    }
+
+    public enum PaperSizeEnum
+    {
+    }
+
+    public enum PartFeatureExtentDirectionEnum
+    {
+    }
+
+    public enum PartFeatureExtentEnum
+    {
+    }
+
+    public enum PartFeatureOperationEnum
+    {
+    }
+
+    public enum PartsListLevelEnum
+    {
+        kFirstLevelComponents,
+    }
+
+    public enum PatternComputeTypeEnum
+    {
+        kOptimizedCompute,
+    }
+
+    public enum PointInferenceEnum
+    {
+    }
+
+    public enum PrintColorModeEnum
+    {
+    }
+
+    public enum PrintOrientationEnum
+    {
+    }
+
+    public enum PrintRangeEnum
+    {
+    }
+
+    public enum ShiftStateEnum
+    {
+    }
+
+    public enum StyleLocationEnum
+    {
+    }
+
+    public enum StyleSourceTypeEnum
+    {
+    }
+
+    public enum StylesLibraryAccessEnum
+    {
+    }
+
+    public enum TextLineSpacingTypeEnum
+    {
+    }
+
+    public enum ThreadTypeEnum
+    {
+    }
+
+    public enum VBAProjectTypeEnum
+    {
+    }
+
+    public enum ValueTypeEnum
+    {
+    }
+
+    public enum WindowsSizeEnum
+    {
+    }
+
+    public enum iFeatureEntityInputTypeEnum
+    {
+    }
+
+}

@@ -1,0 +1,711 @@
+namespace Inventor
+{
+    // Interfaces that the declarations name and no file declared. Each holds only the members that
+    // some file calls; where an _IRx interface of the same name is declared, the interface derives
+    // from it, being the same thing under another name.
+
+    public interface Application
+    {
+    }
+
+    public interface AssemblyComponentDefinition
+    {
+    }
+
+    public interface AttributeSets
+    {
+    }
+
+    public interface BOM
+    {
+    }
+
+    public interface Balloon : _IRxBalloon
+    {
+    }
+
+    public interface BalloonValueSet : _IRxBalloonValueSet
+    {
+    }
+
+    public interface BalloonValueSets : _IRxBalloonValueSets
+    {
+    }
+
+    public interface Box
+    {
+    }
+
+    public interface Box2d
+    {
+    }
+
+    public interface ButtonDefinition
+    {
+    }
+
+    public interface Camera
+    {
+    }
+
+    public interface Categories : _IRxCategories
+    {
+    }
+
+    public interface CategoriesEnumerator : _IRxCategoriesEnumerator
+    {
+    }
+
+    public interface CircularPatternFeature
+    {
+    }
+
+    public interface ClientBrowserNodeDefinition
+    {
+    }
+
+    public interface ColorScheme
+    {
+    }
+
+    public interface ComboBoxDefinition
+    {
+    }
+
+    public interface CommandBar
+    {
+    }
+
+    public interface CommandManager
+    {
+    }
+
+    public interface ComponentDefinition
+    {
+    }
+
+    public interface ComponentDefinitionReferences
+    {
+    }
+
+    public interface ComponentDefinitionsEnumerator
+    {
+    }
+
+    public interface ComponentOccurrence
+    {
+    }
+
+    public interface ComponentOccurrences
+    {
+    }
+
+    public interface ComponentOccurrencesEnumerator
+    {
+    }
+
+    public interface ConcentricConstraint
+    {
+    }
+
+    public interface ContentQuery
+    {
+    }
+
+    public interface ControlDefinition
+    {
+    }
+
+    public interface ControlDefinitionEvents
+    {
+    }
+
+    public interface CornerChamferFeature : _IRxCornerChamferFeature
+    {
+    }
+
+    public interface Curve2dBodies
+    {
+    }
+
+    public interface Curve2dEvaluator
+    {
+    }
+
+    public interface CurveBodies
+    {
+    }
+
+    public interface CurveEvaluator
+    {
+    }
+
+    public interface CustomTable
+    {
+    }
+
+    public interface DataIO
+    {
+    }
+
+    public interface DerivedAssemblyComponent
+    {
+    }
+
+    public interface DerivedAssemblyDefinition : _IRxDerivedAssemblyDefinition
+    {
+    }
+
+    public interface DerivedAssemblyOccurrence : _IRxDerivedAssemblyOccurrence
+    {
+    }
+
+    public interface DerivedAssemblyOccurrences : _IRxDerivedAssemblyOccurrences
+    {
+    }
+
+    public interface DerivedPartDefinition
+    {
+    }
+
+    public interface DimensionConstraint : _IRxDimensionConstraint
+    {
+    }
+
+    public interface DimensionStyle
+    {
+    }
+
+    public interface DimensionText : _IRxDimensionText
+    {
+    }
+
+    public interface DocumentsEnumerator : _IRxDocumentsEnumerator
+    {
+    }
+
+    public interface DraftingStandard : _IRxDraftingStandard
+    {
+    }
+
+    public interface DrawingDimension : _IRxDrawingDimension
+    {
+    }
+
+    public interface DrawingSketch
+    {
+    }
+
+    public interface DrawingStylesManager
+    {
+    }
+
+    public interface DrawingView
+    {
+    }
+
+    public interface Edge
+    {
+    }
+
+    public interface Edges
+    {
+    }
+
+    public interface EnvironmentBase
+    {
+    }
+
+    public interface Face
+    {
+    }
+
+    public interface FaceShell
+    {
+    }
+
+    public interface FamilyMember : _IRxFamilyMember
+    {
+    }
+
+    public interface FamilyMembersEnumerator : _IRxFamilyMembersEnumerator
+    {
+    }
+
+    public interface FamilyTable : _IRxFamilyTable
+    {
+    }
+
+    public interface FamilyTableCell
+    {
+    }
+
+    public interface FamilyTableColsEnumerator
+    {
+    }
+
+    public interface FlatPattern
+    {
+    }
+
+    public interface GeneralNote : _IRxGeneralNote
+    {
+    }
+
+    public interface GeneralNotes : _IRxGeneralNotes
+    {
+    }
+
+    public interface GenericObject : _IRxGenericObject
+    {
+    }
+
+    public interface GraphicsNode
+    {
+    }
+
+    public interface HoleFeature
+    {
+    }
+
+    public interface HoleTable
+    {
+    }
+
+    public interface IRxBox
+    {
+    }
+
+    public interface IRxComponentDefinition
+    {
+    }
+
+    public interface IRxCurveEvaluator
+    {
+    }
+
+    public interface IRxEnumCurveObjects
+    {
+    }
+
+    public interface IRxEnumCurvePaths
+    {
+    }
+
+    public interface IRxEnumEdgeUses
+    {
+    }
+
+    public interface IRxEnumEdges
+    {
+    }
+
+    public interface IRxFace
+    {
+    }
+
+    public interface IRxPlane
+    {
+    }
+
+    public interface InteractionEventsSink
+    {
+    }
+
+    public interface InventorVBAArguments
+    {
+    }
+
+    public interface LibrariesEnumerator
+    {
+    }
+
+    public interface MacroControlDefinition
+    {
+    }
+
+    public interface MassProperties
+    {
+    }
+
+    public interface Material
+    {
+    }
+
+    public interface Matrix
+    {
+    }
+
+    public interface Matrix2d
+    {
+    }
+
+    public interface NameValueMap
+    {
+    }
+
+    public interface NonParametricBaseFeature
+    {
+    }
+
+    public interface ObjectCollection : _IRxObjectCollection
+    {
+    }
+
+    public interface ObjectsEnumerator
+    {
+    }
+
+    public interface OccurrencePatternElements
+    {
+    }
+
+    public interface Parameter
+    {
+    }
+
+    public interface Parameters
+    {
+    }
+
+    public interface ParametersEnumerator
+    {
+    }
+
+    public interface PartFeature
+    {
+    }
+
+    public interface PartFeatureExtent
+    {
+    }
+
+    public interface PartFeatures
+    {
+    }
+
+    public interface PartsList
+    {
+    }
+
+    public interface Path : _IRxPath
+    {
+    }
+
+    public interface PathEntity : _IRxPathEntity
+    {
+    }
+
+    public interface PatternConstraint : _IRxPatternConstraint
+    {
+    }
+
+    public interface PlanarSketches
+    {
+    }
+
+    public interface Point
+    {
+    }
+
+    public interface Point2d
+    {
+    }
+
+    public interface PointInference : _IRxPointInference
+    {
+    }
+
+    public interface ProfilePath
+    {
+    }
+
+    public interface ProfilePath3D
+    {
+    }
+
+    public interface ReferenceComponent
+    {
+    }
+
+    public interface ReferenceComponents
+    {
+    }
+
+    public interface ReferenceFeature
+    {
+    }
+
+    public interface ReferenceFeaturesEnumerator
+    {
+    }
+
+    public interface ReferencedFileDescriptor
+    {
+    }
+
+    public interface ReferencedFileDescriptors
+    {
+    }
+
+    public interface RenderStyle
+    {
+    }
+
+    public interface RevisionTable
+    {
+    }
+
+    public interface RevolveFeature
+    {
+    }
+
+    public interface Sheet
+    {
+    }
+
+    public interface SheetMetalStyle
+    {
+    }
+
+    public interface SheetMetalStyles
+    {
+    }
+
+    public interface Sketch
+    {
+    }
+
+    public interface Sketch3D
+    {
+    }
+
+    public interface SketchConstraintsEnumerator
+    {
+    }
+
+    public interface SketchEntity
+    {
+    }
+
+    public interface SketchEntity3D
+    {
+    }
+
+    public interface SketchFixedSpline
+    {
+    }
+
+    public interface SketchFixedSpline3D
+    {
+    }
+
+    public interface SketchLine
+    {
+    }
+
+    public interface SketchPoint
+    {
+    }
+
+    public interface SketchSpline
+    {
+    }
+
+    public interface SketchSpline3D
+    {
+    }
+
+    public interface SketchedSymbol
+    {
+    }
+
+    public interface SketchedSymbolDefinition : _IRxSketchedSymbolDefinition
+    {
+    }
+
+    public interface Sketches3D : _IRxSketches3D
+    {
+    }
+
+    public interface SketchesEnumerator : _IRxSketchesEnumerator
+    {
+    }
+
+    public interface SplitFeature
+    {
+    }
+
+    public interface SurfaceBodies
+    {
+    }
+
+    public interface SurfaceBody
+    {
+    }
+
+    public interface SurfaceEvaluator
+    {
+    }
+
+    public interface SweepFeature
+    {
+    }
+
+    public interface SymmetryConstraint
+    {
+    }
+
+    public interface TangentConstraint3D : _IRxTangentConstraint3D
+    {
+    }
+
+    public interface TangentSketchConstraint : _IRxTangentSketchConstraint
+    {
+    }
+
+    public interface TextBox
+    {
+    }
+
+    public interface TextStyle
+    {
+    }
+
+    public interface ThreadInfo
+    {
+    }
+
+    public interface Tolerance
+    {
+    }
+
+    public interface TwoLineAngleDimConstraint
+    {
+    }
+
+    public interface UnitVector
+    {
+    }
+
+    public interface UnitVector2d
+    {
+    }
+
+    public interface Vertex
+    {
+    }
+
+    public interface WorkAxes
+    {
+    }
+
+    public interface WorkAxis
+    {
+    }
+
+    public interface WorkPlane
+    {
+    }
+
+    public interface WorkPlanes
+    {
+    }
+
+    public interface WorkPoint
+    {
+    }
+
+    public interface WorkPoints
+    {
+    }
+
+    public interface WorkSurfaces
+    {
+    }
+
+    public interface _AssemblyDocument
+    {
+    }
+
+    public interface _DerivativeDescriptors
+    {
+    }
+
+    public interface _Document
+    {
+    }
+
+    public interface _DrawingDocument
+    {
+    }
+
+    public interface _IRxChamferDefinition
+    {
+    }
+
+    public interface _IRxControlDefinition
+    {
+    }
+
+    public interface _IRxDrawingNote
+    {
+    }
+
+    public interface _IRxHolePlacementDefinition
+    {
+    }
+
+    public interface _IRxNonParametricBaseFeature
+    {
+    }
+
+    public interface _IRxObjectsEnumerator
+    {
+    }
+
+    public interface _IRxObjectsEnumeratorByVariant
+    {
+    }
+
+    public interface _IRxPartFeature
+    {
+    }
+
+    public interface _IRxPartFeatureExtent
+    {
+    }
+
+    public interface _IRxReferenceComponent
+    {
+    }
+
+    public interface _VbaImplementationAssemblyEvents
+    {
+    }
+
+    public interface iFeatureComponent
+    {
+    }
+
+    public interface iFeatureInputs
+    {
+    }
+
+    public interface iMateDefinitions
+    {
+    }
+
+    public interface iMateResult
+    {
+    }
+
+    public interface iPartFactory
+    {
+    }
+
+    public interface iPartMember
+    {
+    }
+
+}
