@@ -51,10 +51,13 @@ namespace Inventor
 
     public enum DocumentTypeEnum
     {
+        kPartDocumentObject,
+        kAssemblyDocumentObject,
     }
 
     public enum DraftingStandardEnum
     {
+        kDefault_DraftingStandard,
     }
 
     public enum GeometryMoveableStatusEnum

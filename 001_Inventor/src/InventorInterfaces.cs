@@ -6,6 +6,12 @@ namespace Inventor
 
     public interface Application
     {
+        Documents Documents { get; }
+        TransientGeometry TransientGeometry { get; }
+        bool Visible { get; set; }
+        bool SilentOperation { get; set; }
+        string GetTemplateFile(DocumentTypeEnum DocumentType, SystemOfMeasureEnum SystemOfMeasure, DraftingStandardEnum DraftingStandard);
+        void Quit();
     }
 
     public interface AssemblyComponentDefinition
@@ -708,4 +714,27 @@ namespace Inventor
     {
     }
 
+    public interface Documents
+    {
+        Document Add(DocumentTypeEnum DocumentType, string TemplateFileName, bool CreateVisible);
+    }
+
+    public interface Document
+    {
+        string FullFileName { get; }
+        void SaveAs(string FileName, bool SaveCopyAs);
+        void Close(bool SkipSave = false);
+    }
+
+    public interface PartDocument : Document
+    {
+    }
+
+    public interface AssemblyDocument : Document
+    {
+    }
+
+    public interface TransientGeometry
+    {
+    }
 }
