@@ -412,6 +412,9 @@ namespace Inventor
 
     public interface Point
     {
+        double X { get; }
+        double Y { get; }
+        double Z { get; }
     }
 
     public interface Point2d
@@ -736,5 +739,6 @@ namespace Inventor
 
     public interface TransientGeometry
     {
+        Point CreatePoint(double XCoord = 0, double YCoord = 0, double ZCoord = 0);
     }
 }
