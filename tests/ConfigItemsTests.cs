@@ -27,8 +27,6 @@ namespace Tests
             while (true)
                 try { keyLock.Lock(0, 1); break; }
                 catch (IOException) { Thread.Sleep(50); }
-            settingsFile = Path.Combine(appData, "Autodesk", "Tools", "settings.xml");
-            Directory.CreateDirectory(Path.GetDirectoryName(settingsFile));
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey(ShellFolders))
             {
                 keyWasThere = key != null;
@@ -36,6 +34,8 @@ namespace Tests
             }
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(ShellFolders))
                 key.SetValue("AppData", appData);
+            settingsFile = new ConfigItems().ConfigXMLFileName.Replace('\\', '/');
+            Directory.CreateDirectory(Path.GetDirectoryName(settingsFile));
             new ConfigItems().ConfigXMLDocument = null;
         }
 

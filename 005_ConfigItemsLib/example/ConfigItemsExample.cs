@@ -18,9 +18,9 @@ public class ConfigItemsExample
 		// user's own folder, with the folder below it that ConfigItems keeps its file in.
 		if (appDataKey.GetValue("AppData") == null)
 		{
-			string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-			appDataKey.SetValue("AppData", appData);
-			System.IO.Directory.CreateDirectory(appData + @"\Autodesk\Tools");
+			appDataKey.SetValue("AppData", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
+			string fileName = new ConfigItems().ConfigXMLFileName;
+			System.IO.Directory.CreateDirectory(fileName.Substring(0, fileName.LastIndexOf('\\')));
 		}
 		appDataKey.Close();
 
