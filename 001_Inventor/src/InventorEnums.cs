@@ -22,6 +22,7 @@ namespace Inventor
     public enum ButtonDisplayEnum
     {
         kDisplayTextInLearningMode,
+        kAlwaysDisplayText,
     }
 
     public enum CommandBarTypeEnum
@@ -31,6 +32,7 @@ namespace Inventor
 
     public enum CommandTypesEnum
     {
+        kShapeEditCmdType,
     }
 
     public enum ControlDefinitionTypeEnum
@@ -90,6 +92,10 @@ namespace Inventor
 
     public enum ObjectTypeEnum
     {
+        kAssemblyDocumentObject,
+        kComponentOccurrenceObject,
+        kComponentOccurrenceProxyObject,
+        kPartDocumentObject,
     }
 
     public enum PaperSizeEnum
@@ -132,6 +138,11 @@ namespace Inventor
 
     public enum PrintRangeEnum
     {
+    }
+
+    public enum SelectionDeviceEnum
+    {
+        kGraphicsWindowSelection,
     }
 
     public enum ShiftStateEnum

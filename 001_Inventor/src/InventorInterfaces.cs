@@ -12,10 +12,18 @@ namespace Inventor
         bool SilentOperation { get; set; }
         string GetTemplateFile(DocumentTypeEnum DocumentType, SystemOfMeasureEnum SystemOfMeasure, DraftingStandardEnum DraftingStandard);
         void Quit();
+        _Document ActiveDocument { get; }
+        object ActiveEditObject { get; }
+        FileLocations FileLocations { get; }
+        FileManager FileManager { get; }
+        string StatusBarText { get; set; }
+        CommandManager CommandManager { get; }
+        UserInterfaceManager UserInterfaceManager { get; }
     }
 
     public interface AssemblyComponentDefinition
     {
+        ComponentOccurrences Occurrences { get; }
     }
 
     public interface AttributeSets
@@ -48,7 +56,11 @@ namespace Inventor
 
     public interface ButtonDefinition
     {
+        bool Pressed { get; set; }
+        event ButtonDefinitionSink_OnExecuteEventHandler OnExecute;
     }
+
+    public delegate void ButtonDefinitionSink_OnExecuteEventHandler(NameValueMap Context);
 
     public interface Camera
     {
@@ -80,10 +92,22 @@ namespace Inventor
 
     public interface CommandBar
     {
+        CommandBarControls Controls { get; }
+    }
+
+    public interface CommandBarControl
+    {
+    }
+
+    public interface CommandBarControls
+    {
+        CommandBarControl AddButton(ButtonDefinition ButtonDefinition, int Before = 0);
     }
 
     public interface CommandManager
     {
+        ControlDefinitions ControlDefinitions { get; }
+        InteractionEvents CreateInteractionEvents();
     }
 
     public interface ComponentDefinition
@@ -100,14 +124,23 @@ namespace Inventor
 
     public interface ComponentOccurrence
     {
+        string Name { get; }
+        ObjectTypeEnum Type { get; }
+        ComponentOccurrence ParentOccurrence { get; }
+        ComponentOccurrencesEnumerator SubOccurrences { get; }
+        Matrix Transformation { get; set; }
+        bool Grounded { get; set; }
     }
 
     public interface ComponentOccurrences
     {
+        ComponentOccurrence this[int Index] { get; }
+        ComponentOccurrence Add(string FullDocumentName, Matrix Position);
     }
 
     public interface ComponentOccurrencesEnumerator
     {
+        ComponentOccurrence this[int Index] { get; }
     }
 
     public interface ConcentricConstraint
@@ -119,6 +152,10 @@ namespace Inventor
     }
 
     public interface ControlDefinition
+    {
+    }
+
+    public interface ControlDefinitions : _IRxControlDefinitions
     {
     }
 
@@ -340,6 +377,8 @@ namespace Inventor
 
     public interface Matrix
     {
+        void SetToRotation(double Angle, Vector Axis, Point Center);
+        void SetTranslation(Vector Translation, bool ResetRotation = false);
     }
 
     public interface Matrix2d
@@ -360,6 +399,8 @@ namespace Inventor
 
     public interface ObjectsEnumerator
     {
+        int Count { get; }
+        object this[int Index] { get; }
     }
 
     public interface OccurrencePatternElements
@@ -722,8 +763,9 @@ namespace Inventor
         Document Add(DocumentTypeEnum DocumentType, string TemplateFileName, bool CreateVisible);
     }
 
-    public interface Document
+    public interface Document : _Document
     {
+        DocumentsEnumerator FindWhereUsed(string FullFileName);
         string FullFileName { get; }
         void SaveAs(string FileName, bool SaveCopyAs);
         void Close(bool SkipSave = false);
@@ -735,10 +777,97 @@ namespace Inventor
 
     public interface AssemblyDocument : Document
     {
+        AssemblyComponentDefinition ComponentDefinition { get; }
+        BrowserPanes BrowserPanes { get; }
+    }
+
+    // The add-in's side: the host creates the add-in server and activates it with a site.
+
+    public interface ApplicationAddInServer
+    {
+        void Activate(ApplicationAddInSite AddInSiteObject, bool FirstTime);
+        void Deactivate();
+        void ExecuteCommand(int CommandID);
+        object Automation { get; }
+    }
+
+    public interface ApplicationAddInSite
+    {
+        Application Application { get; }
+    }
+
+    public interface BrowserNode
+    {
+        BrowserNodesEnumerator BrowserNodes { get; }
+        BrowserNodeDefinition BrowserNodeDefinition { get; }
+    }
+
+    public interface BrowserNodeDefinition
+    {
+        string Label { get; }
+    }
+
+    public interface BrowserNodesEnumerator
+    {
+        int Count { get; }
+        BrowserNode this[object Index] { get; }
+        System.Collections.IEnumerator GetEnumerator();
+    }
+
+    public interface BrowserPane
+    {
+        BrowserNode TopNode { get; }
+        void Reorder(BrowserNode TargetNode, bool Before, object Nodes);
+    }
+
+    public interface BrowserPanes
+    {
+        BrowserPane this[object Index] { get; }
+        NativeBrowserNodeDefinition GetNativeBrowserNodeDefinition(object NativeObject);
+    }
+
+    public interface FileLocations
+    {
+        string Workspace { get; }
+    }
+
+    public interface FileManager
+    {
+        string GetTemplateFile(DocumentTypeEnum DocumentType, SystemOfMeasureEnum SystemOfMeasure, DraftingStandardEnum DraftingStandard);
+    }
+
+    public interface InteractionEvents : InteractionEventsSink_Event
+    {
+        SelectEvents SelectEvents { get; }
+        void Start();
+        void Stop();
+    }
+
+    public interface NativeBrowserNodeDefinition : BrowserNodeDefinition
+    {
+    }
+
+    public interface SelectEvents
+    {
+        ObjectsEnumerator SelectedEntities { get; }
+        event SelectEventsSink_OnSelectEventHandler OnSelect;
+    }
+
+    public delegate void SelectEventsSink_OnSelectEventHandler(ObjectsEnumerator JustSelectedEntities, SelectionDeviceEnum SelectionDevice, Point ModelPosition, Point2d ViewPosition, View View);
+
+    public interface UserInterfaceManager
+    {
+        CommandBars CommandBars { get; }
+    }
+
+    public interface Vector
+    {
     }
 
     public interface TransientGeometry
     {
         Point CreatePoint(double XCoord = 0, double YCoord = 0, double ZCoord = 0);
+        Matrix CreateMatrix();
+        Vector CreateVector(double XCoord = 0, double YCoord = 0, double ZCoord = 0);
     }
 }

@@ -8,7 +8,7 @@ namespace InventorHost
 	public abstract class Document : Inventor.Document
 	{
 		protected Application m_Application;
-		private string m_FullFileName = "";
+		internal string m_FullFileName = "";
 		private bool m_Open = true;
 
 		protected Document(Application application)
@@ -24,6 +24,27 @@ namespace InventorHost
 		public bool Open
 		{
 			get { return m_Open; }
+		}
+
+		/// <summary>
+		/// The document's kind, read late-bound by the add-in (as Type and DocumentType).
+		/// </summary>
+		public Inventor.DocumentTypeEnum DocumentType
+		{
+			get { return this is AssemblyDocument ? Inventor.DocumentTypeEnum.kAssemblyDocumentObject : Inventor.DocumentTypeEnum.kPartDocumentObject; }
+		}
+
+		public Inventor.ObjectTypeEnum Type
+		{
+			get { return this is AssemblyDocument ? Inventor.ObjectTypeEnum.kAssemblyDocumentObject : Inventor.ObjectTypeEnum.kPartDocumentObject; }
+		}
+
+		/// <summary>
+		/// The documents in this document's tree that use the file: none but in an assembly.
+		/// </summary>
+		public virtual Inventor.DocumentsEnumerator FindWhereUsed(string FullFileName)
+		{
+			return new DocumentsEnumerator(new System.Collections.Generic.List<Inventor._Document>());
 		}
 
 		/// <summary>

@@ -20,7 +20,8 @@ namespace InventorHost
 		}
 
 		/// <summary>
-		/// Creates an empty part or assembly document of the template's type.
+		/// Creates an empty part or assembly document of the template's type; a visible one
+		/// becomes the active document.
 		/// </summary>
 		public Inventor.Document Add(Inventor.DocumentTypeEnum DocumentType, string TemplateFileName, bool CreateVisible)
 		{
@@ -32,6 +33,8 @@ namespace InventorHost
 			else
 				throw new ArgumentException("No template for document type " + DocumentType);
 			m_Documents.Add(document);
+			if (CreateVisible)
+				m_Application.Activate(document);
 			return document;
 		}
 
