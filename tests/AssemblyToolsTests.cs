@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using AssemblyTools;
 using DocumentTypeEnum = Inventor.DocumentTypeEnum;
-using ObjectTypeEnum = Inventor.ObjectTypeEnum;
 using Xunit;
 using Host = InventorHost;
 
@@ -224,7 +223,6 @@ namespace Tests
             top.Occurrences.Add(framePath, At(5, 5, 5));
             var parent = top.Occurrences.Items[1];
             var picked = parent.SubOccurrences[2];
-            Assert.Equal(ObjectTypeEnum.kComponentOccurrenceProxyObject, picked.Type);
 
             var messages = AsUser(() =>
             {

@@ -47,7 +47,6 @@ namespace InventorHost
 		/// </summary>
 		public Inventor.ComponentOccurrence Add(string FullDocumentName, Inventor.Matrix Position)
 		{
-			Document document = m_Document.Application.OpenFile(FullDocumentName);
 			string stem = Path.GetFileNameWithoutExtension(FullDocumentName);
 			int number = 1;
 			while (m_Occurrences.Exists(o => o.Name == stem + ":" + number))
