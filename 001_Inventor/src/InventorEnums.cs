@@ -41,6 +41,8 @@ namespace Inventor
 
     public enum CurveTypeEnum
     {
+        kCircleCurve,
+        kLineSegmentCurve,
     }
 
     public enum DerivedComponentOptionEnum
@@ -104,6 +106,8 @@ namespace Inventor
 
     public enum PartFeatureExtentDirectionEnum
     {
+        kPositiveExtentDirection,
+        kNegativeExtentDirection,
     }
 
     public enum PartFeatureExtentEnum
@@ -112,6 +116,8 @@ namespace Inventor
 
     public enum PartFeatureOperationEnum
     {
+        kJoinOperation,
+        kCutOperation,
     }
 
     public enum PartsListLevelEnum
@@ -167,6 +173,12 @@ namespace Inventor
 
     public enum ThreadTypeEnum
     {
+    }
+
+    public enum UnitsTypeEnum
+    {
+        kInchLengthUnits,
+        kDegreeAngleUnits,
     }
 
     public enum VBAProjectTypeEnum

@@ -12,6 +12,7 @@ namespace Inventor
         bool SilentOperation { get; set; }
         string GetTemplateFile(DocumentTypeEnum DocumentType, SystemOfMeasureEnum SystemOfMeasure, DraftingStandardEnum DraftingStandard);
         void Quit();
+        TransientObjects TransientObjects { get; }
         _Document ActiveDocument { get; }
         object ActiveEditObject { get; }
         FileLocations FileLocations { get; }
@@ -249,10 +250,14 @@ namespace Inventor
 
     public interface Edge
     {
+        CurveTypeEnum CurveType { get; }
+        Point PointOnEdge { get; }
     }
 
     public interface Edges
     {
+        Edge this[int Index] { get; }
+        System.Collections.IEnumerator GetEnumerator();
     }
 
     public interface EnvironmentBase
@@ -261,6 +266,7 @@ namespace Inventor
 
     public interface Face
     {
+        Edges Edges { get; }
     }
 
     public interface FaceShell
@@ -373,6 +379,8 @@ namespace Inventor
 
     public interface Material
     {
+        string Name { get; }
+        RenderStyle RenderStyle { get; }
     }
 
     public interface Matrix
@@ -409,10 +417,12 @@ namespace Inventor
 
     public interface Parameter
     {
+        string Expression { get; set; }
     }
 
     public interface Parameters
     {
+        UserParameters UserParameters { get; }
     }
 
     public interface ParametersEnumerator
@@ -429,6 +439,11 @@ namespace Inventor
 
     public interface PartFeatures
     {
+        ExtrudeFeatures ExtrudeFeatures { get; }
+        ChamferFeatures ChamferFeatures { get; }
+        FilletFeatures FilletFeatures { get; }
+        RevolveFeatures RevolveFeatures { get; }
+        ThreadFeatures ThreadFeatures { get; }
     }
 
     public interface PartsList
@@ -449,6 +464,7 @@ namespace Inventor
 
     public interface PlanarSketches
     {
+        PlanarSketch Add(object PlanarEntity, bool UseFaceEdges);
     }
 
     public interface Point
@@ -460,6 +476,8 @@ namespace Inventor
 
     public interface Point2d
     {
+        double X { get; }
+        double Y { get; }
     }
 
     public interface PointInference : _IRxPointInference
@@ -500,6 +518,7 @@ namespace Inventor
 
     public interface RenderStyle
     {
+        string Name { get; }
     }
 
     public interface RevisionTable
@@ -552,10 +571,15 @@ namespace Inventor
 
     public interface SketchLine
     {
+        SketchPoint StartSketchPoint { get; }
+        SketchPoint EndSketchPoint { get; }
+        double Length { get; }
     }
 
     public interface SketchPoint
     {
+        bool HoleCenter { get; set; }
+        Point2d Geometry { get; }
     }
 
     public interface SketchSpline
@@ -632,6 +656,7 @@ namespace Inventor
 
     public interface TwoLineAngleDimConstraint
     {
+        Parameter Parameter { get; }
     }
 
     public interface UnitVector
@@ -648,18 +673,24 @@ namespace Inventor
 
     public interface WorkAxes
     {
+        WorkAxis AddFixed(Point Point, UnitVector AxisVector, bool Construction);
     }
 
     public interface WorkAxis
     {
+        string Name { get; set; }
+        bool Visible { get; set; }
     }
 
     public interface WorkPlane
     {
+        string Name { get; set; }
+        bool Visible { get; set; }
     }
 
     public interface WorkPlanes
     {
+        WorkPlane AddFixed(Point Origin, UnitVector XAxis, UnitVector YAxis, bool Construction);
     }
 
     public interface WorkPoint
@@ -773,6 +804,132 @@ namespace Inventor
 
     public interface PartDocument : Document
     {
+        PartComponentDefinition ComponentDefinition { get; }
+        Materials Materials { get; }
+        RenderStyles RenderStyles { get; }
+        RenderStyle ActiveRenderStyle { get; set; }
+    }
+
+    // The part side, which the bolt builder calls. Where the caller does not use what a method
+    // returns, the method is declared void.
+
+    public interface ChamferFeature
+    {
+    }
+
+    public interface ChamferFeatures
+    {
+        ChamferFeature AddUsingDistance(EdgeCollection Edges, object Distance, bool CornerSetback, bool PreserveAllFeatures, bool ReverseDirection);
+    }
+
+    public interface DimensionConstraints
+    {
+        DiameterDimConstraint AddDiameter(SketchEntity Entity, Point2d TextPoint, bool Driven);
+        TwoLineAngleDimConstraint AddTwoLineAngle(SketchLine LineOne, SketchLine LineTwo, Point2d TextPoint, bool Driven);
+    }
+
+    public interface EdgeCollection
+    {
+        void Add(Edge Edge);
+    }
+
+    public interface ExtrudeFeatures
+    {
+        ExtrudeFeature AddByDistanceExtent(Profile Profile, object Distance, PartFeatureExtentDirectionEnum ExtentDirection, PartFeatureOperationEnum Operation, object TaperAngle);
+    }
+
+    public interface FilletFeature
+    {
+    }
+
+    public interface FilletFeatures
+    {
+        FilletFeature AddSimple(EdgeCollection Edges, object Radius, bool AllFillets, bool AllRounds, bool TangentFillet, bool PreserveAllFeatures, bool SetbackFillet, bool RollAlongSharpEdges);
+    }
+
+    public interface GeometricConstraints
+    {
+        void AddGround(SketchEntity Entity);
+        void AddCoincident(SketchEntity EntityOne, SketchEntity EntityTwo);
+        void AddEqualLength(SketchLine LineOne, SketchLine LineTwo);
+        void AddTangent(SketchEntity EntityOne, SketchEntity EntityTwo);
+        void AddParallel(SketchEntity LineOne, SketchEntity LineTwo, bool LineOneFixed, bool LineTwoFixed);
+        void AddHorizontalAlign(SketchPoint PointOne, SketchPoint PointTwo);
+        void AddVerticalAlign(SketchPoint PointOne, SketchPoint PointTwo);
+        void AddVertical(SketchEntity Line, bool Fixed);
+    }
+
+    public interface Materials
+    {
+        Material this[object Index] { get; }
+        System.Collections.IEnumerator GetEnumerator();
+    }
+
+    public interface PlanarSketch
+    {
+        SketchEntity AddByProjectingEntity(object Entity);
+        SketchPoints SketchPoints { get; }
+        SketchLines SketchLines { get; }
+        SketchCircles SketchCircles { get; }
+        GeometricConstraints GeometricConstraints { get; }
+        DimensionConstraints DimensionConstraints { get; }
+        Profiles Profiles { get; }
+    }
+
+    public interface Profiles
+    {
+        Profile AddForSolid(bool Combine);
+    }
+
+    public interface RenderStyles
+    {
+        RenderStyle this[object Index] { get; }
+        System.Collections.IEnumerator GetEnumerator();
+    }
+
+    public interface SketchCircle
+    {
+        SketchPoint CenterSketchPoint { get; }
+    }
+
+    public interface SketchCircles
+    {
+        SketchCircle this[int Index] { get; }
+        SketchCircle AddByCenterRadius(object CenterPoint, double Radius);
+    }
+
+    public interface SketchLines
+    {
+        SketchLine this[int Index] { get; }
+        SketchLine AddByTwoPoints(object StartPoint, object EndPoint);
+    }
+
+    public interface SketchPoints
+    {
+        SketchPoint this[int Index] { get; }
+        SketchPoint Add(Point2d Point, bool HoleCenter);
+    }
+
+    public interface ThreadFeatures
+    {
+        ThreadInfo CreateStandardThreadInfo(bool Internal, bool RightHanded, string ThreadType, string ThreadDesignation, string Class);
+        void Add(Face Face, Edge StartEdge, ThreadInfo ThreadInfo, bool ReverseDirection, bool FullLength, object ThreadLength);
+    }
+
+    public interface TransientObjects
+    {
+        EdgeCollection CreateEdgeCollection();
+    }
+
+    public interface UserParameter
+    {
+        double Value { get; }
+    }
+
+    public interface UserParameters
+    {
+        UserParameter this[object Index] { get; }
+        void AddByExpression(string Name, string Expression, UnitsTypeEnum UnitsSpecifier);
     }
 
     public interface AssemblyDocument : Document
@@ -867,6 +1024,8 @@ namespace Inventor
     public interface TransientGeometry
     {
         Point CreatePoint(double XCoord = 0, double YCoord = 0, double ZCoord = 0);
+        Point2d CreatePoint2d(double XCoord = 0, double YCoord = 0);
+        UnitVector CreateUnitVector(double XCoord = 0, double YCoord = 0, double ZCoord = 0);
         Matrix CreateMatrix();
         Vector CreateVector(double XCoord = 0, double YCoord = 0, double ZCoord = 0);
     }

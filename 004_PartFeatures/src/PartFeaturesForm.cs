@@ -1550,8 +1550,7 @@ namespace PartFeatures
 			bCloseInventorApp			= false;
 			if (oApp == null)
 			{
-				Type inventorAppType	= Type.GetTypeFromProgID( "Inventor.Application" );
-				oApp					= (Inventor.Application)System.Activator.CreateInstance(inventorAppType);
+				oApp					= (Inventor.Application)Microsoft.VisualBasic.Interaction.CreateObject( "Inventor.Application" );
 				oApp.Visible			= false;
 				// Only an instance started here is quit on close. An attached one keeps running.
 				bCloseInventorApp		= true;

@@ -12,6 +12,7 @@ namespace InventorHost
 	{
 		private Documents m_Documents;
 		private TransientGeometry m_TransientGeometry;
+		private TransientObjects m_TransientObjects = new TransientObjects();
 		private bool m_Visible = true;
 		private bool m_SilentOperation;
 		private bool m_Running = true;
@@ -30,6 +31,11 @@ namespace InventorHost
 		public Inventor.TransientGeometry TransientGeometry
 		{
 			get { return m_TransientGeometry; }
+		}
+
+		public Inventor.TransientObjects TransientObjects
+		{
+			get { return m_TransientObjects; }
 		}
 
 		public bool Visible
