@@ -1,5 +1,6 @@
 // Stand-in for the Ax wrapper of the CAD host's view control. The real control shows a model
-// file in 3D; this one paints which file it views and how, and the lines of that file.
+// file in 3D; this one paints which file it views and how, and the lines of that file (as far
+// as they fit).
 using System;
 using System.Drawing;
 using System.IO;
@@ -57,7 +58,7 @@ namespace AxInventorViewControlLib
 			string text = "No file to view";
 			if (m_FileName.Length > 0)
 				text = "Viewing: " + m_FileName + "\n" + m_ClientView + "\n\n" + string.Join("\n", m_Lines);
-			e.Graphics.DrawString(text, TextFont, Brushes.Black, ClientRectangle);
+			e.Graphics.DrawString(text, TextFont, Brushes.Black, 0, 0);
 		}
 
 		// Away from Windows, Mono's AxHost makes no window and throws in the members below, which
