@@ -168,11 +168,11 @@ namespace Tests
         [InlineData("no assembly", "Please open/activate an assembly document to run this command")]
         [InlineData("own name", "Failed to overwrite file because it is the same name as currently open/active assembly")]
         [InlineData("referenced", "Failed to overwrite file because it is referenced in currently open/active assembly")]
-        public void CreatePart_Refuses_AndLeavesTheAssemblyUnchanged(string refusal, string message)
+        public void CreateComponent_Refuses_AndLeavesTheAssemblyUnchanged(string refusal, string message)
         {
             string held = Saved("Held.ipt", DocumentTypeEnum.kPartDocumentObject);
             top.Occurrences.Add(held, At(1, 2, 3));
-            string own = Path.Combine(workspace, "Top.iam");
+            string own = Path.Combine(workspace, "Assemblies", "Top.iam");
             top.SaveAs(own, false);
             string before = Show(top), ownRecord = System.IO.File.ReadAllText(own), heldRecord = System.IO.File.ReadAllText(held);
 
@@ -182,8 +182,10 @@ namespace Tests
                 app.Documents.Add(DocumentTypeEnum.kPartDocumentObject, "", true);
                 messages = AsUser(() => Button("Create Part").Click());
             }
+            else if (refusal == "own name")
+                messages = AsUser(() => Button("Create Assembly").Click(), "Top.iam");
             else
-                messages = AsUser(() => Button("Create Part").Click(), refusal == "own name" ? own : held);
+                messages = AsUser(() => Button("Create Part").Click(), held);
 
             Assert.Equal(message, messages.Last());
             Assert.Equal(before, Show(top));

@@ -87,7 +87,7 @@ namespace AssemblyTools
 
 					if (oSaveDialog.ShowDialog() == DialogResult.OK)
 					{
-						string sFileName = oSaveDialog.FileName;
+						string sFileName = System.IO.Path.GetFullPath(oSaveDialog.FileName);
 
 						// Binary, case-sensitive comparison with the active document's full path.
 						if (Operators.CompareString(((Document)Globals.InventorApplication.ActiveDocument).FullFileName, sFileName, false) != 0)
