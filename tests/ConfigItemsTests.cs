@@ -21,6 +21,7 @@ namespace Tests
         readonly object oldAppData;
         readonly string appData = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         readonly string settingsFile;
+        readonly ConfigItems items;
 
         public ConfigItemsTests()
         {
@@ -34,15 +35,21 @@ namespace Tests
             }
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(ShellFolders))
                 key.SetValue("AppData", appData);
-            settingsFile = new ConfigItems().ConfigXMLFileName.Replace('\\', '/');
+            // A ConfigItems saves the static document to the file when it is finalized: this one
+            // never is, and those of earlier tests go now, while there is no document, not while
+            // a test reads or writes its file.
+            GC.SuppressFinalize(items = new ConfigItems());
+            settingsFile = items.ConfigXMLFileName.Replace('\\', '/');
             Directory.CreateDirectory(Path.GetDirectoryName(settingsFile));
-            new ConfigItems().ConfigXMLDocument = null;
+            items.ConfigXMLDocument = null;
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         public void Dispose()
         {
             // A collected ConfigItems saves the static document, so it goes before the folder.
-            new ConfigItems().ConfigXMLDocument = null;
+            items.ConfigXMLDocument = null;
             GC.Collect();
             GC.WaitForPendingFinalizers();
             if (!keyWasThere)
