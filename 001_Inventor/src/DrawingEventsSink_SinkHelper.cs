@@ -88,7 +88,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					DrawingEventsSink_SinkHelper helper = (DrawingEventsSink_SinkHelper) m_aEventSinkHelpers[i];
