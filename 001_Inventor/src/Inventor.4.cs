@@ -179,7 +179,7 @@ namespace Inventor
 		/// back into it.
 		/// </summary>
 		[DispId(50369794), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void Execute([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object FunctionReturnValue);
+        void Execute([In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object FunctionReturnValue);
 
 	}
 	[ComImport]
