@@ -146,7 +146,7 @@ namespace Inventor
 		}
 
 		[DispId(117454345)]
-		DimensionStyle LeaderTextStyle
+		TextStyle LeaderTextStyle
 		{
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[DispId(117454345)]
