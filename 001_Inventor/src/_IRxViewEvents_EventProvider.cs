@@ -67,7 +67,7 @@ namespace Inventor
 			{
 				// Count is read before removal and covers the helpers of all events, not only this
 				// one.
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					_IRxViewEvents_SinkHelper helper = (_IRxViewEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -125,7 +125,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					_IRxViewEvents_SinkHelper helper = (_IRxViewEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -177,7 +177,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					_IRxViewEvents_SinkHelper helper = (_IRxViewEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -229,7 +229,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					_IRxViewEvents_SinkHelper helper = (_IRxViewEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -281,7 +281,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					_IRxViewEvents_SinkHelper helper = (_IRxViewEvents_SinkHelper) m_aEventSinkHelpers[i];
