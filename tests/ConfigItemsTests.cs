@@ -103,10 +103,16 @@ namespace Tests
             Assert.Equal("/srv/new", new ConfigItems(@"Tools\Export\Folder", "Where exports go", "none").ConfigItemValue);
         }
 
-        [Fact]
-        public void ReadWithNoFileCreatesTheFileHoldingTheItemAndGivesTheDefault()
+        [Theory]
+        [InlineData(true, @"Tools\Export\Folder")]
+        [InlineData(false, @"Tools\Export\Folder")]
+        [InlineData(true, @"\Tools\Export\Folder")]
+        public void ReadWithNoFileCreatesTheFileHoldingTheItemAndGivesTheDefault(bool folderThere, string path)
         {
-            ConfigItems item = new ConfigItems(@"Tools\Export\Folder", "Where exports go", "/srv/default");
+            if (!folderThere)
+                Directory.Delete(Path.GetDirectoryName(settingsFile));
+
+            ConfigItems item = new ConfigItems(path, "Where exports go", "/srv/default");
 
             Assert.Equal("/srv/default", item.ConfigItemValue);
             XmlNode stored = StoredNode("Tools/Export/Folder");
@@ -128,13 +134,22 @@ namespace Tests
             Assert.Equal("/srv/out", item.ConfigXMLDocument.SelectSingleNode("Tools/Export/Folder").InnerText);
         }
 
-        [Fact]
-        public void SetConfigItemBeforeAnyReadLoadsTheFileAndSaveStoresTheNewValue()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SetConfigItemBeforeAnyReadLoadsTheFileAndSaveStoresTheNewValue(bool throughProperties)
         {
             WriteSettings("<Export><Folder description=\"Where exports go\">/srv/out</Folder></Export>");
             ConfigItems item = new ConfigItems();
 
-            item.SetConfigItem(@"Tools\Export\Folder", "Where exports go", "/srv/set");
+            if (throughProperties)
+            {
+                item.ConfigXMLXPath = "Tools/Export/Folder";
+                item.ConfigItemDescription = "Where exports go";
+                item.ConfigItemValue = "/srv/set";
+            }
+            else
+                item.SetConfigItem(@"Tools\Export\Folder", "Where exports go", "/srv/set");
             item.SaveConfigXMLFile();
 
             Assert.Equal("/srv/set", StoredNode("Tools/Export/Folder").InnerText);

@@ -15,13 +15,9 @@ public class ConfigItemsExample
 		Microsoft.Win32.Registry.CurrentUser.CreateSubKey(
 		  @"Software\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders");
 		// Only Windows writes the AppData folder, so where it is absent it is pointed at the
-		// user's own folder, with the folder below it that ConfigItems keeps its file in.
+		// user's own folder.
 		if (appDataKey.GetValue("AppData") == null)
-		{
 			appDataKey.SetValue("AppData", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
-			string fileName = new ConfigItems().ConfigXMLFileName;
-			System.IO.Directory.CreateDirectory(fileName.Substring(0, fileName.LastIndexOf('\\')));
-		}
 		appDataKey.Close();
 
 		ConfigItems item = new ConfigItems(@"Example\Window\Width", "Width of the window", "640");

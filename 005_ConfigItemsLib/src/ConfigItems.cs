@@ -290,11 +290,12 @@ public class ConfigItems : System.ComponentModel.Component
 	{
 		ValidateConfigXPath(ref XMLXPath);
 		// The cached value is returned only when path and description match the last call and no
-		// change has been flagged since, so a write through ConfigItemValue forces the next call
-		// to re-read the node.
+		// change has been flagged since and the document is loaded, so a write through
+		// ConfigItemValue forces the next call to re-read the node.
 		if (ConfigXMLXPath == XMLXPath
 		 && ConfigItemDescription == configDescription
-		 && m_configItemChanged == false)
+		 && m_configItemChanged == false
+		 && m_configXMLDocument != null)
 			return ConfigItemValue;
 		ConfigXMLXPath = XMLXPath;
 		ConfigItemDescription = configDescription;
@@ -364,6 +365,9 @@ public class ConfigItems : System.ComponentModel.Component
 		ValidateConfigXPath(ref XMLXPath);
 		try
 		{
+			string directory = System.IO.Path.GetDirectoryName(XMLfileName);
+			if (directory != null && directory.Length > 0)
+				System.IO.Directory.CreateDirectory(directory);
 			XmlTextWriter writer = new XmlTextWriter(XMLfileName, null);
 
 			writer.Formatting = Formatting.Indented;
@@ -373,14 +377,20 @@ public class ConfigItems : System.ComponentModel.Component
 			int beginIndex = 0;
 			int endIndex = 0;
 			int elementsOpened = 0;
-			// Each '/' opens one element, and the last segment takes the description and the
-			// default value, e.g. "A/B/C" opens A, B and C with C as the item.
+			// Each '/' opens one element (an empty segment, as from a leading '/', none), and the
+			// last segment takes the description and the default value, e.g. "A/B/C" opens A, B
+			// and C with C as the item.
 			while(endIndex > -1)
 			{
 				endIndex = XMLXPath.IndexOf(@"/", beginIndex);
 				if (endIndex > -1)
 				{
 					string element = XMLXPath.Substring(beginIndex, endIndex - beginIndex);
+					if (element.Length == 0)
+					{
+						beginIndex = endIndex + 1;
+						continue;
+					}
 					writer.WriteStartElement(element);
 				}
 				else
