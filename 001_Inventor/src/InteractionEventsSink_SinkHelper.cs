@@ -116,7 +116,7 @@ namespace Inventor
 			{
 				// Count spans helpers for every event, so the teardown below fires only when this
 				// was the provider's last handler of any kind.
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					InteractionEventsSink_SinkHelper helper = (InteractionEventsSink_SinkHelper) m_aEventSinkHelpers[i];
@@ -173,7 +173,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					InteractionEventsSink_SinkHelper helper = (InteractionEventsSink_SinkHelper) m_aEventSinkHelpers[i];
@@ -225,7 +225,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					InteractionEventsSink_SinkHelper helper = (InteractionEventsSink_SinkHelper) m_aEventSinkHelpers[i];
@@ -277,7 +277,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					InteractionEventsSink_SinkHelper helper = (InteractionEventsSink_SinkHelper) m_aEventSinkHelpers[i];
@@ -329,7 +329,7 @@ namespace Inventor
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++) 
 				{
 					InteractionEventsSink_SinkHelper helper = (InteractionEventsSink_SinkHelper) m_aEventSinkHelpers[i];
