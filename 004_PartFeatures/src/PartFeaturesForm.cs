@@ -1117,50 +1117,50 @@ namespace PartFeatures
 				CreateWorkAxisA1();
 				// There are fifteen steps, each 1/15 of the bar: 0.0667 shows as 7, 0.1333 as 13,
 				// up to 1.0 as 100.
-				this.ShowProgress((double)0.0666666666666667);
+				this.ShowProgress(0.0666666666666667);
 				CreateWorkPlanePT1();
-				this.ShowProgress((double)0.133333333333333);
+				this.ShowProgress(0.133333333333333);
 				CreateWorkPlanePF1();
-				this.ShowProgress((double)0.2000000000000000);
+				this.ShowProgress(0.2000000000000000);
 				
 				// Step 2 - Create the base
 				CreateSketch1();
-				this.ShowProgress((double)0.266666666666667);
+				this.ShowProgress(0.266666666666667);
 				CreateHeadExtrusion();
-				this.ShowProgress((double)0.333333333333333);
+				this.ShowProgress(0.333333333333333);
 				CreateSketch2();
-				this.ShowProgress((double)0.4000000000000000);
+				this.ShowProgress(0.4000000000000000);
 				CreateBodyExtrusion();
-				this.ShowProgress((double)0.466666666666667);
+				this.ShowProgress(0.466666666666667);
 				
 				// Step 3 - Chamfers and fillets
 				CreateChamfer();
-				this.ShowProgress((double)0.533333333333333);
+				this.ShowProgress(0.533333333333333);
 				CreateFillet();
-				this.ShowProgress((double)0.600000000000000);
+				this.ShowProgress(0.600000000000000);
 
 				// Step 4 - Make the point
 				CreateSketch3(); 
 				// Sketch4 projects an edge of the head extrusion and reads line lengths from
 				// sketch3. Both revolutions cut the solid built so far. These steps must therefore
 				// stay after the extrusions and in this order.
-				this.ShowProgress((double)0.666666666666667);
+				this.ShowProgress(0.666666666666667);
 
 				// Step 5 - Create the first cut revoluation
 				CreateRevoluation1(); 
-				this.ShowProgress((double)0.733333333333333);
+				this.ShowProgress(0.733333333333333);
 
 				// Step 6 - Make the second sketch
 				CreateSketch4(); 
-				this.ShowProgress((double)0.800000000000000);
+				this.ShowProgress(0.800000000000000);
 				
 				// Step 7 - Create the second cut revoluation
 				CreateRevoluation2(); 
-				this.ShowProgress((double)0.866666666666667);
+				this.ShowProgress(0.866666666666667);
 
 				// Step 8 - Create the thread
 				CreateThread();
-				this.ShowProgress((double)0.933333333333333);
+				this.ShowProgress(0.933333333333333);
 
 				// Step 9 - Set the material and show the preview
 				oPartCompDef.Material	= (Inventor.Material)oPartDoc.Materials[1 + cbMaterial.SelectedIndex];
@@ -1193,7 +1193,7 @@ namespace PartFeatures
 				AxInventorViewControl1.FileName = strPreviewFilename;
 				AxInventorViewControl1.ClientView.DisplayMode	= InventorApprentice.DisplayModeEnum.kShadedRendering;
 				AxInventorViewControl1.ClientView.Camera.Fit();
-				this.ShowProgress((double)1.0f);
+				this.ShowProgress(1.0);
 				
 				oPartDoc.Close(true);  //Don't save - only viewed at this point.
 
@@ -1212,7 +1212,7 @@ namespace PartFeatures
 			finally
 			{	//Even on failure enable the create button and reset the progress bar.
 				btCreate.Enabled		= true;
-				this.ShowProgress((double)0.0f);
+				this.ShowProgress(0.0);
 			}
 		}
 
