@@ -14,8 +14,7 @@ namespace AssemblyTools
 		{
 			get
 			{
-				ButtonDefinition result = m_ButtonDefinition;
-				return result;
+				return m_ButtonDefinition;
 			}
 		}
 

@@ -75,7 +75,6 @@ namespace AssemblyTools
 		/// </summary>
 		private BrowserNode GetBrowserNode(BrowserNode BrowserTopNode, BrowserNodeDefinition BrowserNodeDefinition)
 		{
-			BrowserNode result = default(BrowserNode);
 			BrowserNode oFoundNode = default(BrowserNode);
 			try
 			{
@@ -95,12 +94,11 @@ namespace AssemblyTools
 						}
 					}
 				}
-				result = oFoundNode;
 			}
 			catch (Exception ex)
 			{
 			}
-			return result;
+			return oFoundNode;
 		}
 	}
 
