@@ -120,10 +120,14 @@ namespace Tests
             Assert.Equal("Where exports go", stored.Attributes["description"].Value);
         }
 
-        [Fact]
-        public void ReadOfAMissingPathAddsItWithItsDefault()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ReadOfAMissingPathAddsItWithItsDefault(bool emptyDocument)
         {
             WriteSettings("<Export><Folder description=\"Where exports go\">/srv/out</Folder></Export>");
+            if (emptyDocument)
+                items.ConfigXMLDocument = new XmlDataDocument();
 
             ConfigItems item = new ConfigItems(@"Tools\Import\Folder", "Where imports come from", "/srv/in");
 
@@ -131,7 +135,18 @@ namespace Tests
             XmlNode added = item.ConfigXMLDocument.SelectSingleNode("Tools/Import/Folder");
             Assert.Equal("/srv/in", added.InnerText);
             Assert.Equal("Where imports come from", added.Attributes["description"].Value);
-            Assert.Equal("/srv/out", item.ConfigXMLDocument.SelectSingleNode("Tools/Export/Folder").InnerText);
+            Assert.Equal(emptyDocument ? null : "/srv/out", item.ConfigXMLDocument.SelectSingleNode("Tools/Export/Folder")?.InnerText);
+        }
+
+        [Fact]
+        public void ReadOfAPathUnderAnotherRootIsRefusedAndAddsNothing()
+        {
+            WriteSettings("<Export><Folder description=\"Where exports go\">/srv/out</Folder></Export>");
+
+            Assert.Throws<InvalidOperationException>(() => items.GetConfigItem(@"Other\Folder", "Elsewhere", "/srv/other"));
+
+            Assert.Equal("<Tools><Export><Folder description=\"Where exports go\">/srv/out</Folder></Export></Tools>",
+                items.ConfigXMLDocument.DocumentElement.OuterXml);
         }
 
         [Theory]

@@ -435,7 +435,9 @@ public class ConfigItems : System.ComponentModel.Component
 		int beginIndex = 0;
 		int endIndex = 0;
 		// Each prefix is looked up in turn, e.g. "A/B/C" checks "A", "A/B" and "A/B/C", and a
-		// missing node is appended under the last one found, starting at the document element.
+		// missing node is appended under the last one found, starting at the document itself, as
+		// the lookups do: the first segment is the root element, and a path under another root is
+		// refused, as a document holds one root.
 		while(endIndex > -1)
 		{
 			endIndex = XMLXPath.IndexOf(@"/", beginIndex);
@@ -463,7 +465,7 @@ public class ConfigItems : System.ComponentModel.Component
 				if (configData == null)
 				{
 					if (parentNode == null)
-						parentNode = m_configXMLDocument.DocumentElement;
+						parentNode = m_configXMLDocument;
 					XmlElement newnode = m_configXMLDocument.CreateElement(newNodeName);
 					// Only the last segment gets a description and a value, and creating it marks
 					// the document changed.
